@@ -1,0 +1,47 @@
+using System.Windows.Forms;
+using System.Xml.Schema;
+using Ice;
+using Ice.Core;
+using Ice.Data;
+using Ice.Proxy;
+using Ice.Object;
+using Ice.Lib;
+using Ice.Lib.Framework;
+using Ice.Lib.Customization;
+using Ice.Lib.ExtendedProperties;
+using Ice.Lib.Searches;
+using Ice.Services;
+using Ice.Runtime;
+using Ice.Assemblies;
+using Ice.UI.FormFunctions;
+using Ice.Common;
+using Ice.Adapters;
+using Ice.BO;
+using Ice.Contracts;
+using Ice.Lib.BusinessWorkflow;
+using Ice.Manager;
+using Ice;
+using Ice.BAQ;
+using Erp.Proxy.BO;
+using Erp.Lib.App;
+using Erp;
+using Erp.Adapters;
+using Erp.UI;
+using Erp.UI.App;
+
+namespace Ice.Lib.App
+{
+    /// <summary>
+    /// Launch class for the fixed-asset report category maintenance screen.
+    /// </summary>
+    public class Launch : Ice.Lib.Framework.EpiBaseLaunch
+    {
+        protected override void InitializeLaunch()
+        {
+            // The transaction must exist before the form, because the form is constructed with it
+            // and uses it as the screen's transaction context.
+            lTrans = new Erp.UI.App.FAReportCatEntry.Transaction(this);
+            lForm = new Erp.UI.App.FAReportCatEntry.FAReportCatForm(lTrans);
+        }
+    }
+}
