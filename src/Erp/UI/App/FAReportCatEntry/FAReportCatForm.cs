@@ -1,23 +1,11 @@
 using System;
 using System.Text;
 using System.Data;
-using Ice.Adapters;
 using Ice.Lib;
-using Ice.Lib.ExceptionManager;
 using Ice.Lib.Framework;
-using Ice.Lib.Customization;
 using Ice.Lib.Searches;
-using Ice.Lib.Verification;
-using Ice.Lib.Reporting;
 using Ice.UI.FormFunctions;
-using Ice.Lib.Mapping;
-using Ice.Lib.ExceptionHandler;
-using Ice.Adapters.InvokeBpm;
-using Ice.Lib.BusinessInfo;
-using Erp.Adapters.FAReportCat;
 using Ice.Lib;
-using Ice.Lib.BusinessConfig;
-using Erp.Contracts.BO.FAReportCat;
 
 namespace Erp.UI.App.FAReportCatEntry
 {
@@ -664,6 +652,7 @@ namespace Erp.UI.App.FAReportCatEntry
             this.mainSheet1.listPanel1.GrdList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grid_KeyDown);
             this.mainSheet1.listPanel1.GrdList.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.grid_BeforeRowsDeleted);
             mainSheet1.detailPanel1.txtKeyField.Validating += keyFieldValidating;
+            this.epiTreeViewPanel1.EpiTreeView.EpiNodeChanged += new Ice.Lib.Framework.EpiNodeChanged(this.EpiTreeView_EpiNodeChanged);
 
             // The table starts empty.
             this.dtWorkflowType = new DataTable();
@@ -725,6 +714,7 @@ namespace Erp.UI.App.FAReportCatEntry
                 {
                     // Handlers are removed in reverse order of attachment. A failure here only
                     // shows a message, and the components are still disposed below.
+                    this.epiTreeViewPanel1.EpiTreeView.EpiNodeChanged -= new Ice.Lib.Framework.EpiNodeChanged(this.EpiTreeView_EpiNodeChanged);
                     mainSheet1.detailPanel1.txtKeyField.Validating -= keyFieldValidating;
                     this.mainSheet1.listPanel1.GrdList.BeforeRowsDeleted -= new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.grid_BeforeRowsDeleted);
                     this.mainSheet1.listPanel1.GrdList.KeyDown -= new System.Windows.Forms.KeyEventHandler(this.grid_KeyDown);

@@ -3,7 +3,6 @@ using System.Data;
 using Ice.Lib;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Lib.ExtendedProperties;
 using System.Windows.Forms;
 using Erp.Adapters;
 
