@@ -57,8 +57,9 @@ namespace Erp.Adapters
         private void Load(DataRow stored)
         {
             DataTable table = FAReportCatData.FAReportCat;
-            DataRow row = FAReportCatServer.Find(table, stored["CategoryCode"].ToString()) ?? table.Rows.Add();
-            row.ItemArray = stored.ItemArray;
+            DataRow row = FAReportCatServer.Find(table, stored["CategoryCode"].ToString());
+            if (row == null) row = table.Rows.Add(stored.ItemArray);
+            else row.ItemArray = stored.ItemArray;
             row.AcceptChanges();
         }
 

@@ -43,7 +43,8 @@ namespace Erp.UI.Controls.Combos
             {
                 list.Rows.Add(row["CategoryCode"], row["Description"], row["CategoryCode"] + " - " + row["Description"]);
             }
-            SelectedValue = value;
+            if (value != null) SelectedValue = value;
+            else SelectedIndex = -1;
         }
 
         protected override void OnDropDown(EventArgs e)

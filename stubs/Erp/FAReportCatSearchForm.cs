@@ -39,6 +39,6 @@ namespace Erp.Adapters
             CancelButton = cancel;
         }
 
-        internal IEnumerable<DataRow> Chosen => grid.SelectedRows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row);
+        internal IEnumerable<DataRow> Chosen => grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index).Select(r => ((DataRowView)r.DataBoundItem).Row);
     }
 }

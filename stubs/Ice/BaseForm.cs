@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -145,7 +146,7 @@ namespace Ice.Lib.Framework
                 switch (control)
                 {
                     case EpiTextBox text:
-                        Bind(text, "Text", text.EpiBinding, text.EpiKeyField ? DataSourceUpdateMode.OnValidation : DataSourceUpdateMode.OnPropertyChanged);
+                        Bind(text, "Text", text.EpiBinding, text.EpiKeyField ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnPropertyChanged);
                         break;
                     case EpiCheckBox check:
                         Bind(check, "Checked", check.EpiBinding, DataSourceUpdateMode.OnPropertyChanged);
@@ -175,8 +176,17 @@ namespace Ice.Lib.Framework
         private void Bind(Control control, string property, string epiBinding, DataSourceUpdateMode mode)
         {
             string[] parts = epiBinding.Split('.');
+            DataView rows = trans[parts[0]].dataView;
             control.BindingContext = trans.BindingContext;
-            control.DataBindings.Add(property, trans[parts[0]].dataView, parts[1], false, mode);
+            control.DataBindings.Add(property, rows, parts[1], false, mode);
+            // With no row left, the control shows nothing rather than the last row's value.
+            rows.ListChanged += (s, e) =>
+            {
+                if (rows.Count > 0) return;
+                if (control is CheckBox check) check.Checked = false;
+                else if (control is ComboBox combo) combo.SelectedIndex = -1;
+                else control.Text = "";
+            };
         }
 
         private void OnToolClick(string key)

@@ -188,10 +188,10 @@ namespace Ice.Lib.Framework
         public bool Update()
         {
             CurrencyManager cm = MainDataView.CurrencyManager;
-            // Key fields hand their value over on validation; the other controls already have.
+            // A key field gives its value to a new row only; the other controls already have given theirs.
             foreach (Binding binding in cm.Bindings)
             {
-                if (binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) binding.WriteValue();
+                if (binding.DataSourceUpdateMode == DataSourceUpdateMode.Never && MainDataView.CurrentDataRow?.RowState == DataRowState.Added) binding.WriteValue();
             }
             cm.EndCurrentEdit();
             DataTable table = MainDataView.dataView.Table;
@@ -303,8 +303,6 @@ namespace Ice.Lib.Framework
                 EpiMessageBox.Show(EpiString.GetString("RecordNotFound") + key);
                 return false;
             }
-            // The typed key names the row to load; it is no edit of the row that is left.
-            if (row != null) textBox.Text = row[KeyFieldName].ToString();
             return view.MoveTo(view.IndexOf(key));
         }
 
