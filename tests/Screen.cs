@@ -84,6 +84,20 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>Chooses these codes in the search dialog that the action about to run opens.</summary>
+        public static void Pick(params string[] codes)
+        {
+            Answer(dialog =>
+            {
+                DataGridView grid = (DataGridView)dialog.Controls.Find("grdResults", true).Single();
+                foreach (DataGridViewRow row in grid.Rows) row.Selected = codes.Contains(row.Cells[0].Value);
+                ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
+            });
+        }
+
+        /// <summary>The codes of the loaded categories, in the list grid's order.</summary>
+        public string[] Codes => Find<DataGridView>("grdList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CategoryCode"].Value.ToString()).ToArray();
+
         public T Find<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
 
         public void Dispose()

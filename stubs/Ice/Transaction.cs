@@ -264,8 +264,10 @@ namespace Ice.Lib.Framework
         {
             DataRow row = MainDataView.CurrentDataRow;
             if (row == null) return false;
-            MainDataView.CurrencyManager.CancelCurrentEdit();
+            CurrencyManager cm = MainDataView.CurrencyManager;
+            cm.CancelCurrentEdit();
             bool found = adapterGetByID(row[KeyFieldName].ToString());
+            cm.Refresh();
             Status(found ? "Refreshed." : "Record not found.");
             return found;
         }
