@@ -7,18 +7,10 @@ namespace Tests
     /// <summary>The record actions, through the form's tools and the transaction's overrides.</summary>
     public class RecordTests
     {
-        private static Screen Seeded(params string[] codes)
-        {
-            Screen screen = new Screen();
-            screen.Open();
-            foreach (string code in codes) screen.Save(code, code + " description");
-            return screen;
-        }
-
         [Fact]
         public void AnUnknownKeyIsRefusedWithAMessageAndNothingLoads()
         {
-            using (Screen screen = Seeded("LAND"))
+            using (Screen screen = Screen.Seeded("LAND"))
             {
                 screen.Click("ClearTool");
                 bool shown = false;
@@ -34,7 +26,7 @@ namespace Tests
         [Fact]
         public void SearchReplacesTheLoadedRowsAndTheKeyButtonAddsToThem()
         {
-            using (Screen screen = Seeded("A", "B", "C"))
+            using (Screen screen = Screen.Seeded("A", "B", "C"))
             {
                 Screen.Pick("A", "B");
                 screen.Click("PrimarySearchTool");
@@ -51,7 +43,7 @@ namespace Tests
         [Fact]
         public void DeleteRemovesTheCategoryFromTheStore()
         {
-            using (Screen screen = Seeded("A", "B"))
+            using (Screen screen = Screen.Seeded("A", "B"))
             {
                 screen.Click("DeleteTool");
                 Assert.Equal(new[] { "A" }, screen.Codes);
@@ -63,7 +55,7 @@ namespace Tests
         [Fact]
         public void UndoDropsAnUnsavedEdit()
         {
-            using (Screen screen = Seeded("A"))
+            using (Screen screen = Screen.Seeded("A"))
             {
                 screen.Type("txtDescription", "Changed", "txtKeyField");
                 screen.Click("UndoTool");
@@ -76,7 +68,7 @@ namespace Tests
         [Fact]
         public void RefreshRereadsTheStoredValues()
         {
-            using (Screen screen = Seeded("A"))
+            using (Screen screen = Screen.Seeded("A"))
             using (Screen other = new Screen(screen.StoreFile))
             {
                 other.Open();
@@ -92,7 +84,7 @@ namespace Tests
         [Fact]
         public void ClearEmptiesTheScreen()
         {
-            using (Screen screen = Seeded("A"))
+            using (Screen screen = Screen.Seeded("A"))
             {
                 screen.Click("ClearTool");
                 Assert.Empty(screen.Codes);
@@ -105,7 +97,7 @@ namespace Tests
         [Fact]
         public void NewAddsNothingWhenTheRowBeingLeftCannotBeSaved()
         {
-            using (Screen screen = Seeded("A"))
+            using (Screen screen = Screen.Seeded("A"))
             {
                 screen.Click("NewTool");
                 screen.Type("txtKeyField", "A");

@@ -21,6 +21,15 @@ namespace Tests
 
         public FAReportCatForm Form { get; private set; }
 
+        /// <summary>An open screen on a new store holding these codes, saved through the screen.</summary>
+        public static Screen Seeded(params string[] codes)
+        {
+            Screen screen = new Screen();
+            screen.Open();
+            foreach (string code in codes) screen.Save(code, code + " description");
+            return screen;
+        }
+
         public FAReportCatForm Open()
         {
             Form = (FAReportCatForm)new Ice.Lib.App.Launch().StartLaunch();

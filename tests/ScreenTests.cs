@@ -12,14 +12,6 @@ namespace Tests
     /// <summary>The gestures on the screen's sheets, tree, navigation combo and list grid.</summary>
     public class ScreenTests
     {
-        private static Screen Seeded(params string[] codes)
-        {
-            Screen screen = new Screen();
-            screen.Open();
-            foreach (string code in codes) screen.Save(code, code + " description");
-            return screen;
-        }
-
         private static string ActiveSheet(Screen screen) => FormFunctions.GetActiveSheetKey(screen.Find<MainSheet>("mainSheet1"));
 
         /// <summary>Shows the List sheet and presses a key in its grid.</summary>
@@ -34,7 +26,7 @@ namespace Tests
         [Fact]
         public void TheNewMenuItemAddsARowAndShowsDetail()
         {
-            using (Screen screen = Seeded("A"))
+            using (Screen screen = Screen.Seeded("A"))
             {
                 screen.Find<MainSheet>("mainSheet1").ActivateSheet("list");
                 screen.Click("NewFAReportCat");
@@ -46,7 +38,7 @@ namespace Tests
         [Fact]
         public void InsertInTheListGridAddsARow()
         {
-            using (Screen screen = Seeded("A"))
+            using (Screen screen = Screen.Seeded("A"))
             {
                 PressInList(screen, Keys.Insert);
                 Assert.Equal(new[] { "A", "" }, screen.Codes);
@@ -56,7 +48,7 @@ namespace Tests
         [Fact]
         public void DeleteInTheListGridRemovesTheCategoryFromTheStore()
         {
-            using (Screen screen = Seeded("A", "B"))
+            using (Screen screen = Screen.Seeded("A", "B"))
             {
                 PressInList(screen, Keys.Delete);
                 Assert.Equal(new[] { "A" }, screen.Codes);
@@ -67,7 +59,7 @@ namespace Tests
         [Fact]
         public void EscapeInTheListGridDropsAnEdit()
         {
-            using (Screen screen = Seeded("A"))
+            using (Screen screen = Screen.Seeded("A"))
             {
                 screen.Type("txtDescription", "Changed", "txtKeyField");
                 PressInList(screen, Keys.Escape);
@@ -79,7 +71,7 @@ namespace Tests
         [Fact]
         public void ChoosingATreeNodeMakesItsRowCurrentWithTheDetailSheetActive()
         {
-            using (Screen screen = Seeded("A", "B"))
+            using (Screen screen = Screen.Seeded("A", "B"))
             {
                 screen.Find<MainSheet>("mainSheet1").ActivateSheet("list");
                 TreeView tree = screen.Find<EpiTreeViewPanel>("epiTreeViewPanel1").EpiTreeView;
@@ -93,7 +85,7 @@ namespace Tests
         [Fact]
         public void TheNavigationComboMovesToTheChosenRowUnlessTheCurrentOneCannotBeSaved()
         {
-            using (Screen screen = Seeded("A", "B"))
+            using (Screen screen = Screen.Seeded("A", "B"))
             {
                 ComboBox navigation = screen.Find<ComboBox>("navControl");
                 Assert.Equal("A  A description", navigation.Items[0]);
@@ -111,7 +103,7 @@ namespace Tests
         [Fact]
         public void ClosingSavesAPendingEditAndStaysOpenWhenItCannotBeSaved()
         {
-            using (Screen screen = Seeded("A"))
+            using (Screen screen = Screen.Seeded("A"))
             {
                 screen.Click("NewTool");
                 screen.Type("txtKeyField", "A");
