@@ -36,6 +36,18 @@ namespace Tests
         }
 
         [Fact]
+        public void TheListSheetShowsEachCategorysCodeBesideItsDescription()
+        {
+            using (Screen screen = Screen.Seeded("A"))
+            {
+                screen.Find<MainSheet>("mainSheet1").ActivateSheet("list");
+                DataGridView grid = screen.Find<DataGridView>("grdList");
+                Assert.Equal(new[] { "CategoryCode", "Description", "ParentCategoryCode", "BottomLevel" },
+                    grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.Name));
+            }
+        }
+
+        [Fact]
         public void InsertInTheListGridAddsARow()
         {
             using (Screen screen = Screen.Seeded("A"))

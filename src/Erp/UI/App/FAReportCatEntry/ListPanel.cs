@@ -93,7 +93,7 @@ namespace Erp.UI.App.FAReportCatEntry
             ultraGridColumn1.Header.VisiblePosition = 0;
             ultraGridColumn1.Hidden = true;
             ultraGridColumn2.Header.VisiblePosition = 1;
-            ultraGridColumn2.Hidden = true;
+            ultraGridColumn2.Hidden = false;
             ultraGridColumn2.RowLayoutColumnInfo.OriginX = 0;
             ultraGridColumn2.RowLayoutColumnInfo.OriginY = 0;
             ultraGridColumn2.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(101, 0);
