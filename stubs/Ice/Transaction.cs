@@ -207,11 +207,17 @@ namespace Ice.Lib.Framework
                 Status("No changes to save.");
                 return true;
             }
+            return ShowOutcome(adapterUpdate, "Saved.", "Not saved.");
+        }
+
+        /// <summary>Runs a server action and shows its outcome, or the error it raises.</summary>
+        private bool ShowOutcome(Func<bool> action, string done, string notDone)
+        {
             try
             {
-                bool saved = adapterUpdate();
-                Status(saved ? "Saved." : "Not saved.");
-                return saved;
+                bool succeeded = action();
+                Status(succeeded ? done : notDone);
+                return succeeded;
             }
             catch (Exception ex)
             {
@@ -237,18 +243,7 @@ namespace Ice.Lib.Framework
             DataRow row = MainDataView.CurrentDataRow;
             if (row == null) return false;
             MainDataView.CurrencyManager.CancelCurrentEdit();
-            try
-            {
-                bool deleted = adapterDelete(row);
-                Status(deleted ? "Deleted." : "Not deleted.");
-                return deleted;
-            }
-            catch (Exception ex)
-            {
-                Status(ex.Message);
-                ExceptionBox.Show(ex);
-                return false;
-            }
+            return ShowOutcome(() => adapterDelete(row), "Deleted.", "Not deleted.");
         }
 
         public void Undo()
