@@ -5,7 +5,6 @@ using Ice.Lib;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
 using Ice.UI.FormFunctions;
-using Ice.Lib;
 
 namespace Erp.UI.App.FAReportCatEntry
 {
