@@ -44,8 +44,6 @@ namespace Ice.Lib.Framework
 {
     public class Win2WebArgs { }
 
-    public class LaunchFormOptions { }
-
     public class UIException : Exception { }
 
     public static class EpiString
@@ -104,7 +102,6 @@ namespace Ice.Lib.Framework
 
         public string EpiGuid { get; set; }
         public string SearchName { get; set; }
-        public LaunchFormOptions LaunchFormOpts { get; set; }
 
         protected void SetupToolbarImages(UltraToolbarsManager manager)
         {

@@ -968,7 +968,6 @@ namespace Erp.UI.App.FAReportCatEntry
                 // pane can be activated and the key field can take focus.
                 this.baseDockManager.PaneFromControl(this.mainSheet1).Activate();
                 this.mainSheet1.baseDockManager.PaneFromControl(this.mainSheet1.detailPanel1).Activate();
-                this.mainSheet1.baseDockManager.PaneFromControl(this.mainSheet1.detailPanel1).Activate();
                 this.mainSheet1.detailPanel1.txtKeyField.Focus();
             }
         }
@@ -986,8 +985,6 @@ namespace Erp.UI.App.FAReportCatEntry
 
         protected override void OnFormLoaded()
         {
-            Ice.Lib.Framework.LaunchFormOptions options = this.LaunchFormOpts;
-
         }
     }
 }
